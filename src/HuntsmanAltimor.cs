@@ -680,8 +680,8 @@ namespace SelriLor.Pages.Raids.Shadowlands.CastleNathria.Bosses
             __builder.CloseElement();
             __builder.AddMarkupContent(393, "\n\n    ");
             // Outside guide links open in a new tab because of target="_blank". The oi classes are
-            // Open Iconic icon names, so they show only if a stylesheet the layout loads provides
-            // that icon set. The FontAwesome package used elsewhere does not supply them.
+            // Open Iconic icon names, so they show only if a stylesheet the host page loads
+            // provides that icon set.
             __builder.AddMarkupContent(394, "<div class=\"alert alert-secondary\" role=\"alert\">\n        <h3>Materials</h3>\n        <ul>\n            <li>\n                <a href=\"https://www.wowhead.com/guides/altimor-the-huntsman-castle-nathria-raid-strategy-guide\" target=\"_blank\">\n                    <span class=\"oi oi-external-link\"></span> Wowhead\n                </a>\n            </li>\n            <li>\n                <a href=\"https://www.youtube.com/watch?v=pYNr22Mrlo0\" target=\"_blank\">\n                    <span class=\"oi oi-video\"></span> Fatboss\n                </a>\n            </li>\n        </ul>\n    </div>\n\n");
             // Closes the outer container div opened at the top of the method. It must stay the
             // last frame so everything above renders inside the padded container.

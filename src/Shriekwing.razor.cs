@@ -165,8 +165,8 @@ namespace SelriLor.Pages.Raids.Shadowlands.CastleNathria.Bosses
             __builder.AddMarkupContent(86, "<ul>\n                                    <li>LoS-old a <spell>Bloodcurdling Shriek</spell>-et</li>\n                                    <li>Vidd a map két szélére a <spell>Echolocation</spell>-t</li>\n                                    <li>Dodge-old a disceket</li>\n                                </ul>\n                            ");
             __builder.CloseElement();
             __builder.AddMarkupContent(87, "\n                        ");
-            // This closes the role list, 130 closes the first phase item, and the next li starts
-            // the second phase. Keep these closes in this order.
+            // This closes the role list, the close after 88 closes the first phase item, and the
+            // next li starts the second phase. Keep these closes in this order.
             __builder.CloseElement();
             __builder.AddMarkupContent(88, "\n                    ");
             __builder.CloseElement();
@@ -187,7 +187,7 @@ namespace SelriLor.Pages.Raids.Shadowlands.CastleNathria.Bosses
             __builder.AddMarkupContent(98, "\n                ");
             __builder.CloseElement();
             __builder.AddMarkupContent(99, "\n            ");
-            // The closes from here to 150 unwind, in order, the summary item, the list and the
+            // The closes from here to 102 unwind, in order, the summary item, the list and the
             // alert div. Dropping one would pull the next heading inside the alert.
             __builder.CloseElement();
             __builder.AddMarkupContent(100, "\n\n        ");
@@ -457,7 +457,7 @@ namespace SelriLor.Pages.Raids.Shadowlands.CastleNathria.Bosses
             __builder.CloseElement();
             __builder.AddMarkupContent(281, "\n\n\n        ");
             // The second phase is a sibling li in the same outer list as the first phase. It is
-            // closed at 420, before the list itself closes at 422.
+            // closed after 310, before the list itself closes after 311.
             __builder.OpenElement(282, "li");
             __builder.AddMarkupContent(283, "\n            ");
             __builder.AddMarkupContent(284, "<h3>Phase 2</h3>\n\n            ");
